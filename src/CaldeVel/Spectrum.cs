@@ -9,7 +9,7 @@ namespace CaldeVel
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("85C8411C-15A1-4E84-A4BC-13C9AFF2EA5E")]
-    public class Spectrum : ExploreDataObjects.IFMANSpecData, ISpecInfo
+    public class Spectrum : ExploreDataObjects.FMANSpecData, ISpecInfo
     {
         /// <summary>
         /// Holds a reference to the wrapped mass spectrum. It stays null after the parameterless

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Clearcore2;
 using Clearcore2.Data;
 using Clearcore2.Data.AnalystDataProvider;
 using Clearcore2.Data.DataAccess;
 using Clearcore2.Data.DataAccess.SampleData;
 using Clearcore2.Licensing;
-using Clearcore2.Muni;
-using Clearcore2.Muni.AnalystDataManager;
 using ExploreDataObjects;
 
 namespace CaldeVel

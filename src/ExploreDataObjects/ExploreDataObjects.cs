@@ -71,7 +71,6 @@ namespace ExploreDataObjects
     /// Event-wrapper interface the runtime pairs with _DataEvents to expose COM connection-point
     /// events as .NET events; each event here must correspond by name to a method on _DataEvents.
     /// </summary>
-    [ComImport()]
     [ComEventInterface(typeof(_DataEvents), typeof(_DataEvents))]
     [TypeIdentifier("5f259202-611c-11d1-a9c6-0060977f5c78", "ExploreDataObjects._DataEvents_Event" +
         "")]
@@ -154,7 +153,6 @@ namespace ExploreDataObjects
     /// Event wrapper for _FMANWiffFileEvents; the three events mirror the three sink methods there,
     /// and the delegate signatures must match them parameter for parameter.
     /// </summary>
-    [ComImport()]
     [ComEventInterface(typeof(_FMANWiffFileEvents), typeof(_FMANWiffFileEvents))]
     [TypeIdentifier("5f259202-611c-11d1-a9c6-0060977f5c78", "ExploreDataObjects._FMANWiffFileEvents_Event" +
         "")]
