@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Serialization;
-using Clearcore2.Data;
 
 namespace Clearcore2.Data.DataAccess.SampleData
 {

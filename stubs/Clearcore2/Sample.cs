@@ -2,7 +2,6 @@
 // spectrometer part and its ADC part.
 using System;
 using System.Text.Json.Serialization;
-using Clearcore2.Data;
 
 namespace Clearcore2.Data.DataAccess.SampleData
 {
