@@ -1,5 +1,4 @@
 // Stand-in for the vendor's WIFF data library (Clearcore2): a mass spectrum and its info.
-using System;
 
 namespace Clearcore2.Data
 {
