@@ -26,6 +26,11 @@ namespace CaldeVel
         private List<SortedSet<int>> _scanCounts;
 
         /// <summary>
+        /// The failure that left _scanCounts null.
+        /// </summary>
+        private Exception _scanCountsError;
+
+        /// <summary>
         /// Sets the library's license keys and opens the batch, then builds the per-sample
         /// scan-count sets that define periods.
         /// </summary>
@@ -46,7 +51,7 @@ namespace CaldeVel
             // Retrieve scan counts
             _path = path;
             // Any failure while reading experiments leaves _scanCounts null, and the methods that
-            // check for it then throw InvalidDataException.
+            // read it then throw InvalidDataException with that failure as its inner exception.
             try
             {
                 int sampleCount = GetActualNumberOfSamples();
@@ -71,10 +76,19 @@ namespace CaldeVel
                     }
                 }
             }
-            catch
+            catch (Exception e)
             {
                 _scanCounts = null;
+                _scanCountsError = e;
             }
+        }
+
+        /// <summary>
+        /// The error that the methods reading _scanCounts throw when it could not be built.
+        /// </summary>
+        private System.IO.InvalidDataException ScanCountsMissing()
+        {
+            return new System.IO.InvalidDataException("The batch's samples and experiments could not be read when it was opened.", _scanCountsError);
         }
 
         public void CloseWiffFile() 
@@ -93,6 +107,10 @@ namespace CaldeVel
         /// </summary>
         public int GetActualNumberOfPeriods(int sample)
         {
+            if (_scanCounts == null)
+            {
+                throw ScanCountsMissing();
+            }
             // Atempt to convert to 0 based index without checking.
             return _scanCounts[sample - 1].Count;
         }
@@ -103,6 +121,10 @@ namespace CaldeVel
         /// </summary>
         public int GetNumberOfExperiments(int sample, int period)
         {
+            if (_scanCounts == null)
+            {
+                throw ScanCountsMissing();
+            }
             // Get sample
             sample--;
             Sample sample1 = _wiffFile.GetSample(sample);
@@ -142,6 +164,10 @@ namespace CaldeVel
         /// </summary>
         public int GetActualNumberOfCycles(int sample, int period)
         {
+            if (_scanCounts == null)
+            {
+                throw ScanCountsMissing();
+            }
             // Get sample
             sample--;
 
@@ -165,6 +191,10 @@ namespace CaldeVel
         /// </summary>
         private MSExperiment GetExperimentByPeriod(int sample, int period, int experiment)
         {
+            if (_scanCounts == null)
+            {
+                throw ScanCountsMissing();
+            }
             // Get sample
             sample--;
             Sample sample1 = _wiffFile.GetSample(sample);
@@ -264,7 +294,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw new System.IO.InvalidDataException();
+                throw ScanCountsMissing();
             }
             else
             {
@@ -520,7 +550,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw new System.IO.InvalidDataException();
+                throw ScanCountsMissing();
             }
                 
             // Get sample
