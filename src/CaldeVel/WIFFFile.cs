@@ -280,9 +280,9 @@ namespace CaldeVel
             rackNumber = 0;
             rackID = wifSample.Details.Rack;
 
-            // Converts to seconds since the Unix epoch as local time. Truncating to int overflows
-            // for acquisition dates far from the epoch.
-            TimeSpan acquisitionTimeSpan = wifSample.Details.AcquisitionDateTime - new DateTime(1970, 1, 1, 0, 0, 0, 0).ToLocalTime();
+            // Converts the local acquisition time to seconds since the Unix epoch. Truncating to int
+            // overflows for acquisition dates far from the epoch.
+            TimeSpan acquisitionTimeSpan = wifSample.Details.AcquisitionDateTime.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             acquisitionTime = (int)acquisitionTimeSpan.TotalSeconds;
         }
 

@@ -30,9 +30,9 @@ namespace CaldeVel.Tests
             wiff.GetDABSInfo(1, out short methodID, out string sampleName, out string sampleID, out string vial,
                 out short rackNumber, out string rackID, out int acquisitionTime);
             Assert.Equal(("Standard 1", "STD-001", "12", "Rack A"), (sampleName, sampleID, vial, rackID));
-            // 2026-03-02 09:30 on the local clock, counted from the epoch on the local clock.
-            TimeSpan epochOffset = TimeZoneInfo.Local.GetUtcOffset(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc));
-            Assert.Equal(1772443800 - (long)epochOffset.TotalSeconds, acquisitionTime);
+            // 2026-03-02 09:30 on the local clock, with that day's offset from UTC.
+            TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset(new DateTime(2026, 3, 2, 9, 30, 0));
+            Assert.Equal(1772443800 - (long)offset.TotalSeconds, acquisitionTime);
             Assert.Equal(TestBatch.SampleBatch, wiff.GetWiffFileName());
         }
 
