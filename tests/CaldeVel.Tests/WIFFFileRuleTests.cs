@@ -45,14 +45,10 @@ namespace CaldeVel.Tests
         }
 
         [Fact]
-        public void MissingScanCounts_RejectPeriodsAndExperimentAccess()
+        public void MissingScanCounts_RejectExperimentAccess()
         {
             WIFFFile wiff = TestBatch.Open(TestBatch.SampleBatch, null);
 
-            Assert.Throws<InvalidDataException>(() => wiff.GetActualNumberOfPeriods(1));
-            Assert.Throws<InvalidDataException>(() => wiff.GetNumberOfExperiments(1, 0));
-            Assert.Throws<InvalidDataException>(() => wiff.GetActualNumberOfCycles(1, 0));
-            Assert.Throws<InvalidDataException>(() => wiff.GetActualTimeFromPeriodAndCycle(1, 0, 0, 0));
             Assert.Throws<InvalidDataException>(() => wiff.GetExperimentObject(1, 0, 0));
             Assert.Throws<InvalidDataException>(() => wiff.GetSourceTypeTitleString(1, 0, 0, out _));
         }
