@@ -26,11 +26,6 @@ namespace CaldeVel
         private List<SortedSet<int>> _scanCounts;
 
         /// <summary>
-        /// The failure that left _scanCounts null.
-        /// </summary>
-        private Exception _scanCountsError;
-
-        /// <summary>
         /// Sets the library's license keys and opens the batch, then builds the per-sample
         /// scan-count sets that define periods.
         /// </summary>
@@ -51,7 +46,7 @@ namespace CaldeVel
             // Retrieve scan counts
             _path = path;
             // Any failure while reading experiments leaves _scanCounts null, and the methods that
-            // read it then throw InvalidDataException with that failure as its inner exception.
+            // check for it then throw InvalidDataException.
             try
             {
                 int sampleCount = GetActualNumberOfSamples();
@@ -76,19 +71,10 @@ namespace CaldeVel
                     }
                 }
             }
-            catch (Exception e)
+            catch
             {
                 _scanCounts = null;
-                _scanCountsError = e;
             }
-        }
-
-        /// <summary>
-        /// The error that the methods reading _scanCounts throw when it could not be built.
-        /// </summary>
-        private System.IO.InvalidDataException ScanCountsMissing()
-        {
-            return new System.IO.InvalidDataException("The batch's samples and experiments could not be read when it was opened.", _scanCountsError);
         }
 
         public void CloseWiffFile() 
@@ -109,7 +95,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
             // Atempt to convert to 0 based index without checking.
             return _scanCounts[sample - 1].Count;
@@ -123,7 +109,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
             // Get sample
             sample--;
@@ -166,7 +152,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
             // Get sample
             sample--;
@@ -193,7 +179,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
             // Get sample
             sample--;
@@ -294,7 +280,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
             else
             {
@@ -550,7 +536,7 @@ namespace CaldeVel
         {
             if (_scanCounts == null)
             {
-                throw ScanCountsMissing();
+                throw new System.IO.InvalidDataException();
             }
                 
             // Get sample
