@@ -223,10 +223,6 @@ namespace CaldeVel
         /// </summary>
         public float GetActualTimeFromPeriodAndCycle(int sample, int period, int experiment, int cycle)
         {
-            // Get sample
-            Sample sample1 = _wiffFile.GetSample(sample - 1);
-            MassSpectrometerSample massSpecSample1 = sample1.MassSpectrometerSample;
-
             // Get experiment according to period and experiment
             MSExperiment experiment1 = GetExperimentByPeriod(sample, period, experiment);
 
@@ -284,10 +280,6 @@ namespace CaldeVel
             }
             else
             {
-                // Get sample
-                Sample sample1 = _wiffFile.GetSample(sample - 1);
-                MassSpectrometerSample massSpecSample1 = sample1.MassSpectrometerSample;
-
                 // Get experiment according to period and experiment
                 MSExperiment experiment1 = GetExperimentByPeriod(sample, period, experiment);
 
@@ -327,10 +319,6 @@ namespace CaldeVel
             out float actualEndTime
             )
         {
-            // Get sample
-            Sample sample1 = _wiffFile.GetSample(sample - 1);
-            MassSpectrometerSample massSpecSample1 = sample1.MassSpectrometerSample;
-
             // Get experiment according to period and experiment
             MSExperiment experiment1 = GetExperimentByPeriod(sample, period, experiment);
 
@@ -539,10 +527,6 @@ namespace CaldeVel
                 throw new System.IO.InvalidDataException();
             }
                 
-            // Get sample
-            Sample sample1 = _wiffFile.GetSample(sample - 1);
-            MassSpectrometerSample massSpecSample1 = sample1.MassSpectrometerSample;
-
             // Get experiment according to period and experiment
             MSExperiment experiment1 = GetExperimentByPeriod(sample, period, experiment);
             sourceTypeTitle = experiment1.Details.SourceType;
