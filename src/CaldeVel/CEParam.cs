@@ -22,7 +22,7 @@ namespace CaldeVel
             get 
             {
                 // Implementation in order to not return exceptions only.
-                return (float)0;
+                return 0;
             } 
             
             set { throw new NotImplementedException(); }
